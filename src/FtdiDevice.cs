@@ -534,7 +534,7 @@ namespace PA_Remote
                 AutoStopStatus = Convert.ToBoolean(result[4]);
                 ShakerAxisStatus = result[5] == 0
                     ? ShakerAxis.Vertical
-                    : ShakerAxis.Vertical;
+                    : ShakerAxis.Horizontal;
                 FieldLevel = result[6];
 
                 if (FieldRegulation == FieldRegulationType.Switch)

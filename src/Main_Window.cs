@@ -92,6 +92,14 @@ namespace PA_Remote
 			armatureVoltageWindow = new Armature_Voltage_Window(ftdiDevice);
 
 			InitializeComponent();
+
+			// The children are MDI children before Load shows them; making a shown form a child
+			// fails under Mono.
+			operationWindow.MdiParent = this;
+			positionWindow.MdiParent = this;
+			armatureCurrentWindow.MdiParent = this;
+			armatureVoltageWindow.MdiParent = this;
+			logWindow.MdiParent = this;
 		}
 
 		#endregion
@@ -187,6 +195,10 @@ namespace PA_Remote
 			graphCurrentWindowInfo.Update(clientSize);
 			graphVoltageWindowInfo.Update(clientSize);
 
+			// Showing both graphs restores their saved heights, so the first split is saved too.
+			graphCurrentWindowInfo.SavedSize.Height = graphCurrentWindowInfo.Size.Height;
+			graphVoltageWindowInfo.SavedSize.Height = graphVoltageWindowInfo.Size.Height;
+
 			// The children are shown before sizing so the graph branch in UpdateWindowSizes sees
 			// them as visible.
 			operationWindow.Visible = true;
@@ -278,8 +290,9 @@ namespace PA_Remote
 			positionWindow.Height = positionWindowInfo.Size.Height;
 
 			// The log window's height is derived from the position window's height, so the
-			// position window is always anchored to the bottom of the client area.
-			logWindow.Height = clientSize.Height - positionWindow.Height;
+			// position window is always anchored to the bottom of the client area. With the
+			// position window hidden the log window takes the full height.
+			logWindow.Height = clientSize.Height - (positionWindow.Visible ? positionWindow.Height : 0);
 			positionWindow.Top = logWindow.Height;
 
 			// If the side panels together are wider than the client area, the graphs get zero
@@ -761,9 +774,8 @@ namespace PA_Remote
 				var dialogResult = selectFieldLevelForm.ShowDialog(this);
 				if (dialogResult == DialogResult.OK)
 				{
-					// The regulation level that was read back is sent again before any switch to
-					// switched field.
-					ftdiDevice.SetFieldLevelActive(ftdiDevice.FieldLevel);
+					// The level chosen in the dialog is sent before any switch to switched field.
+					ftdiDevice.SetFieldLevelActive(Convert.ToByte(selectFieldLevelForm.FieldLevel));
 					if (selectFieldLevelForm.FieldType == FieldRegulationType.Switch)
 					{
 						ftdiDevice.SetFieldLevelSwitch();
@@ -925,7 +937,7 @@ namespace PA_Remote
 			// Update Field menu item
 			if (ftdiDevice.IsConnected)
 			{
-				if (ftdiDevice.FieldRegulation == FieldRegulationType.None)
+				if (ftdiDevice.FieldRegulation == FieldRegulationType.Disabled)
 				{
 					fieldToolStripMenuItem.Visible = false;
 				}

@@ -110,7 +110,7 @@ namespace PA_Remote {
                         Button_Online.BackColor = System.Drawing.Color.LightCoral;
                         // In the Error state, Reset is offered only when an error is latched; with
                         // no latched error there is nothing to reset.
-                        if (ftdiDevice.CurrentLatchError == Error.None) {
+                        if (ftdiDevice.CurrentLatchError == Error.NoError) {
                             Button_Reset.Enabled = false;
                             Button_Reset.BackColor = System.Drawing.Color.LightCoral;
                         }
@@ -132,7 +132,7 @@ namespace PA_Remote {
                         Button_Online.BackColor = System.Drawing.Color.Orange;
                         // In the Reset state, Reset stays enabled either way. Only the colour
                         // shows whether an error is latched.
-                        if (ftdiDevice.CurrentLatchError == Error.None) {
+                        if (ftdiDevice.CurrentLatchError == Error.NoError) {
                             Button_Reset.Enabled = true;
                             Button_Reset.BackColor = System.Drawing.Color.Orange;
                         }
@@ -489,9 +489,9 @@ namespace PA_Remote {
         private void UpdateStatusAsLed(System.Windows.Forms.Label label, bool isAvailable, Error error) {
             if (isAvailable) {
                 label.Text = "";
-                if ((ftdiDevice.CurrentError & error) == Error.None) label.BackColor = System.Drawing.Color.LightGreen;
+                if ((ftdiDevice.CurrentError & error) == Error.NoError) label.BackColor = System.Drawing.Color.LightGreen;
                 else label.BackColor = System.Drawing.Color.Red;
-                if ((ftdiDevice.CurrentLatchError & error) != Error.None) label.BackColor = System.Drawing.Color.Blue;
+                if ((ftdiDevice.CurrentLatchError & error) != Error.NoError) label.BackColor = System.Drawing.Color.Blue;
             }
             else {
                 label.BackColor = System.Drawing.Color.Transparent;
