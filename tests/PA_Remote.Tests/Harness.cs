@@ -54,15 +54,11 @@ namespace PA_Remote.Tests
         /// </summary>
         public Main_Window Start()
         {
-            return Show(new Main_Window());
-        }
-
-        public T Show<T>(T form) where T : Form
-        {
-            forms.Add(form);
-            form.Show();
+            var window = new Main_Window();
+            forms.Add(window);
+            window.Show();
             Application.DoEvents();
-            return form;
+            return window;
         }
 
         public void Dispose()
