@@ -107,6 +107,8 @@ namespace PA_Remote
                 xScaleMax = cafrm.X;
                 yScaleMax = cafrm.Y;
             }
+
+            cafrm.Dispose();
         }
 
         private void Armature_Voltage_Window_Load(object sender, EventArgs e)
@@ -150,9 +152,8 @@ namespace PA_Remote
 
         private void Timer_Update_Armature_Voltage_Graph_Tick(object sender, EventArgs e)
         {
-            // ftdiDevice is null when the parameterless constructor was used, and this line then
-            // throws on the first tick.
-            if (ftdiDevice.IsConnected)
+            // Without a device (the parameterless constructor) the window counts as disconnected.
+            if (ftdiDevice != null && ftdiDevice.IsConnected)
             {
                 // Get the new Y Value
                 double yData = ftdiDevice.AmplifierVoltageRMS;

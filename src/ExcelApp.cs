@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Diagnostics;
 using System.Windows.Forms;
@@ -30,10 +31,11 @@ namespace PA_Remote
                 header += string.Format("{0},{1}\n", xAxisDesc, yAxisDesc);
 
                 // Writes the first index values with their position as X, e.g. index 3 gives rows
-                // 0, 1 and 2; index above values.Length throws and is reported below.
+                // 0, 1 and 2; index above values.Length throws and is reported below. Values are
+                // written with a decimal point whatever the regional settings.
                 for (int lp = 0; lp < index; lp++)
                 {
-                    header += string.Format("{0},{1}\n", lp, values[lp]);
+                    header += string.Format(CultureInfo.InvariantCulture, "{0},{1}\n", lp, values[lp]);
                 }
 
                 File.WriteAllText(file, header);

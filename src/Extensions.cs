@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace PA_Remote
 {
-    public static class Extensions 
+    public static class TimerPauseExtensions
     {
         /// <summary>
         /// Stops the timer at once and restarts it on the form's UI thread after the delay. Any

@@ -333,8 +333,8 @@ namespace PA_Remote
 
         /// <summary>
         /// Returns at once when already connected. With no device chosen, the first enumerated one
-        /// is taken and saved. With a saved serial that is not present, it fails and ErrorMessage
-        /// says why.
+        /// is taken and saved. With a saved serial that is not present, or a device that does not
+        /// open, it fails and ErrorMessage says why.
         /// </summary>
         public bool Connect()
         {
@@ -375,6 +375,12 @@ namespace PA_Remote
                 }
 
                 FtStatus = myFtdiDevice.OpenBySerialNumber(selectedDevice.FtdiDeviceInfo.SerialNumber);
+                if (FtStatus != _FTOK)
+                {
+                    ErrorMessage = $"FTD2xx USB to COM with serial: {selectedDevice.FtdiDeviceInfo.SerialNumber} could not be opened: {FtStatus}";
+                    logger.LogError(ErrorMessage);
+                    return false;
+                }
 
                 FtStatus = myFtdiDevice.SetBaudRate(selectedDevice.BaudRate);
                 FtStatus = myFtdiDevice.SetDataCharacteristics(selectedDevice.DataBits, selectedDevice.StopBits, selectedDevice.Parity);
@@ -933,8 +939,8 @@ namespace PA_Remote
         {
             CommConnection = false;
             IsConnected = false;
-            FtStatus = myFtdiDevice.Close();
             FtStatus = myFtdiDevice.Purge(FTDI.FT_PURGE.FT_PURGE_RX + FTDI.FT_PURGE.FT_PURGE_TX);
+            FtStatus = myFtdiDevice.Close();
         }
 
 

@@ -393,8 +393,8 @@ namespace PA_Remote
 			// and position column.
 			if (changedWindow.Width != changedWindowInfo.Size.Width)
 			{
-				deltaLeftSide = Math.Abs(changedWindow.Left - Cursor.Position.X);
-				deltaRightSide = Math.Abs(changedWindow.Left + changedWindow.Width - Cursor.Position.X);
+				deltaLeftSide = Math.Abs(changedWindow.Left - changedWindow.Parent.PointToClient(Cursor.Position).X);
+				deltaRightSide = Math.Abs(changedWindow.Left + changedWindow.Width - changedWindow.Parent.PointToClient(Cursor.Position).X);
 
 				if (deltaLeftSide < deltaRightSide)
 				{

@@ -57,15 +57,13 @@ namespace PA_Remote
 			ActiveFieldLevelTrackBar.SmallChange = 1;
 			ActiveFieldLevelTrackBar.LargeChange = 10;
 
-			// The handler is attached before Value is set, so a nonzero starting level already
-			// runs it and writes FieldLevel from the slider.
-			ActiveFieldLevelTrackBar.ValueChanged += ActiveFieldLevelTrackBar_ValueChanged;
 			// Min and Max are set first because a Value outside 0–100 throws
 			// ArgumentOutOfRangeException. Convert.ToInt32 rounds half to even, so 42.5 gives 42
 			// and 43.5 gives 44.
 			ActiveFieldLevelTrackBar.Value = ToTrackBar(selectFiledLevel);
-			// ValueChanged does not fire when the value equals the current one (0), so the label
-			// is set directly here.
+			// The handler is attached after Value is set, so the starting level leaves FieldLevel
+			// as the field type set it, and the label is set directly here.
+			ActiveFieldLevelTrackBar.ValueChanged += ActiveFieldLevelTrackBar_ValueChanged;
 			SelectedActiveFieldValueLabel.Text = $"{selectFiledLevel}%";
 		}
 

@@ -18,6 +18,9 @@ namespace FTD2XX_NET
         {
             public string SerialNumber { get; set; }
             public string Description { get; set; }
+
+            // Held open by another program, so it does not open here.
+            public bool Busy { get; set; }
         }
 
         public List<Device> Devices { get; set; } = new List<Device>();

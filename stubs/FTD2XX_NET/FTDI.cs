@@ -57,9 +57,14 @@ namespace FTD2XX_NET
 
         public FT_STATUS OpenBySerialNumber(string serialNumber)
         {
-            if (!AmplifierState.Load().Devices.Any(device => device.SerialNumber == serialNumber))
+            var found = AmplifierState.Load().Devices.FirstOrDefault(device => device.SerialNumber == serialNumber);
+            if (found == null)
             {
                 return FT_STATUS.FT_DEVICE_NOT_FOUND;
+            }
+            if (found.Busy)
+            {
+                return FT_STATUS.FT_DEVICE_NOT_OPENED;
             }
             isOpen = true;
             received.Clear();

@@ -48,6 +48,14 @@ namespace PA_Remote.Tests
                 Assert.Equal("No FTD2xx USB to COM Device Found", device.ErrorMessage);
                 Assert.Equal(device.ErrorMessage, logger.Lines.Last());
                 Assert.False(device.CommConnection);
+
+                // A device that another program holds fails to open, and a later Connect retries.
+                harness.Edit(state => state["Devices"] = new JsonArray(new JsonObject { ["SerialNumber"] = "PA000001", ["Description"] = "cable", ["Busy"] = true }));
+                Assert.False(device.Connect());
+                Assert.Equal("FTD2xx USB to COM with serial: PA000001 could not be opened: FT_DEVICE_NOT_OPENED", device.ErrorMessage);
+                Assert.False(device.CommConnection);
+                harness.Edit(state => state["Devices"][0]["Busy"] = false);
+                Assert.True(device.Connect());
             }
         }
 

@@ -1,3 +1,4 @@
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -39,15 +40,32 @@ namespace PA_Remote.Tests
                 Assert.Equal(120, area.AxisX.Maximum);
                 Assert.Equal(50, area.AxisY.Maximum);
 
+                // Regional settings with a decimal comma still give a decimal point in the file.
                 var file = Path.Combine(Path.GetDirectoryName(harness.StatePath), "voltage.csv");
-                using (new Dialogs(Dialogs.SaveAs(file)))
+                var culture = CultureInfo.CurrentCulture;
+                CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+                try
                 {
-                    window.Press("voltageToolStripMenuItem");
+                    using (new Dialogs(Dialogs.SaveAs(file)))
+                    {
+                        window.Press("voltageToolStripMenuItem");
+                    }
+                }
+                finally
+                {
+                    CultureInfo.CurrentCulture = culture;
                 }
                 var lines = File.ReadAllLines(file);
                 Assert.Equal(new[] { "\"sep=,\"", "Time (Sec),Voltage (VRMS)", "0,23.4" }, lines.Take(3));
                 Assert.Equal("60,23.4", lines.Last());
                 Assert.Equal(63, lines.Length);
+
+                // A window made without a device ticks as a disconnected one.
+                using (var lone = new Armature_Voltage_Window())
+                {
+                    lone.Show();
+                    lone.Raise("Timer_Update_Armature_Voltage_Graph_Tick");
+                }
             }
         }
 

@@ -126,6 +126,14 @@ namespace PA_Remote.Tests
                 Assert.Equal(50, (int)harness.State["FieldLevel"]);
                 Assert.Equal(new[] { "Field Level Changed", "Field Switch Level Accepted" },
                              window.LogLines().Skip(1).Select(line => line.Split(',').Last().Trim()));
+
+                // A level between the switch steps opens as 50, and disabled regulation as 0.
+                using (var form = new SelectFieldLevelForm(FieldRegulationType.Switch, 30))
+                using (var disabled = new SelectFieldLevelForm(FieldRegulationType.Disabled, 30))
+                {
+                    Assert.Equal(50, form.FieldLevel);
+                    Assert.Equal(0, disabled.FieldLevel);
+                }
             }
         }
 
