@@ -24,7 +24,7 @@ namespace PA_Remote
 		private readonly Armature_Voltage_Window armatureVoltageWindow = new Armature_Voltage_Window();
 		private readonly Armature_Current_Window armatureCurrentWindow = new Armature_Current_Window();
 
-		private readonly WindowInfo operationWindowInf = new WindowInfo()
+		private readonly WindowInfo operationWindowInfo = new WindowInfo()
 		{
 			RelativeSize = new RelativeSize()
 			{
@@ -136,15 +136,15 @@ namespace PA_Remote
 			// Each relative width is turned into pixels first, then raised to its window's minimum
 			// width. The relative width is recomputed from the corrected pixels so later rescaling
 			// keeps the minimum.
-			operationWindowInf.Update(clientSize);
+			operationWindowInfo.Update(clientSize);
 			var indicateSizeCorrection = false;
-			var contolsMinimumSize = operationWindow.MinimumSize;
-			if (contolsMinimumSize.Width > operationWindowInf.Size.Width)
+			var controlsMinimumSize = operationWindow.MinimumSize;
+			if (controlsMinimumSize.Width > operationWindowInfo.Size.Width)
 			{
 				indicateSizeCorrection = true;
 
-				operationWindowInf.Size.Width = contolsMinimumSize.Width;
-				operationWindowInf.RelativeSize.Width = Convert.ToSingle(contolsMinimumSize.Width) / mdiClient.ClientRectangle.Width;
+				operationWindowInfo.Size.Width = controlsMinimumSize.Width;
+				operationWindowInfo.RelativeSize.Width = Convert.ToSingle(controlsMinimumSize.Width) / mdiClient.ClientRectangle.Width;
 			}
 
 			logWindowInfo.Update(clientSize);
@@ -152,26 +152,26 @@ namespace PA_Remote
 
 			// Verify widths of widgets too
 
-			contolsMinimumSize = logWindow.MinimumSize;
+			controlsMinimumSize = logWindow.MinimumSize;
 
 			// The log and position windows share a column, so whichever minimum width wins is
 			// applied to both.
-			if (contolsMinimumSize.Width > logWindowInfo.Size.Width)
+			if (controlsMinimumSize.Width > logWindowInfo.Size.Width)
 			{
 				indicateSizeCorrection = true;
-				var changedRelativeWidth = Convert.ToSingle(contolsMinimumSize.Width) / mdiClient.ClientRectangle.Width;
+				var changedRelativeWidth = Convert.ToSingle(controlsMinimumSize.Width) / mdiClient.ClientRectangle.Width;
 
-				logWindowInfo.Size.Width = contolsMinimumSize.Width;
+				logWindowInfo.Size.Width = controlsMinimumSize.Width;
 				logWindowInfo.RelativeSize.Width = changedRelativeWidth;
 
-				positionWindowInfo.Size.Width = contolsMinimumSize.Width;
+				positionWindowInfo.Size.Width = controlsMinimumSize.Width;
 				positionWindowInfo.RelativeSize.Width = changedRelativeWidth;
 			}
 
-			contolsMinimumSize = positionWindow.MinimumSize;
+			controlsMinimumSize = positionWindow.MinimumSize;
 
 			// Verify heights of widgets
-			if (contolsMinimumSize.Height > positionWindowInfo.Size.Height)
+			if (controlsMinimumSize.Height > positionWindowInfo.Size.Height)
 			{
 				// If the quarter-height share is too small for the position window, its actual
 				// height is taken off the top and the log window gets the rest.
@@ -186,7 +186,7 @@ namespace PA_Remote
 			// total relative width at 1.
 			if (indicateSizeCorrection)
 			{
-				var changedRelativeWidth = 1 - operationWindowInf.RelativeSize.Width - logWindowInfo.RelativeSize.Width;
+				var changedRelativeWidth = 1 - operationWindowInfo.RelativeSize.Width - logWindowInfo.RelativeSize.Width;
 
 				graphCurrentWindowInfo.RelativeSize.Width = changedRelativeWidth;
 				graphVoltageWindowInfo.RelativeSize.Width = changedRelativeWidth;
@@ -275,8 +275,8 @@ namespace PA_Remote
 		{
 			operationWindow.Top = 0;
 			operationWindow.Left = 0;
-			operationWindow.Width = operationWindowInf.Size.Width;
-			operationWindow.Height = operationWindowInf.Size.Height;
+			operationWindow.Width = operationWindowInfo.Size.Width;
+			operationWindow.Height = operationWindowInfo.Size.Height;
 
 			// Make sure these values use updated width
 			logWindow.Top = 0;
@@ -332,13 +332,13 @@ namespace PA_Remote
 			}
 		}
 
-		private void CalculatgeGraphWindowSizes(BaseForm changedWindow,
-		                                        BaseForm followinWindow,
-		                                        WindowInfo changedWindowInfo,
-		                                        WindowInfo followingWindowInfo,
-		                                        int maxWidth,
-		                                        int maxHeight,
-		                                        bool isVisibilityChanged)
+		private void CalculateGraphWindowSizes(BaseForm changedWindow,
+		                                       BaseForm followingWindow,
+		                                       WindowInfo changedWindowInfo,
+		                                       WindowInfo followingWindowInfo,
+		                                       int maxWidth,
+		                                       int maxHeight,
+		                                       bool isVisibilityChanged)
 		{
 			var skipHeightChange = false;
 			if (isVisibilityChanged)
@@ -360,7 +360,7 @@ namespace PA_Remote
 						followingWindowInfo.SavedSize.Height = maxHeight - changedWindow.Height;
 
 						followingWindowInfo.Size.Height = maxHeight;
-						followinWindow.Height = maxHeight;
+						followingWindow.Height = maxHeight;
 
 						// The window's own height is already final here, so the border-drag clamp
 						// below must not run on the window being hidden.
@@ -371,13 +371,13 @@ namespace PA_Remote
 				{
 					// On show, the split is restored only if both graphs are now visible; a lone
 					// graph takes the full height.
-					if (changedWindow.Visible && followinWindow.Visible)
+					if (changedWindow.Visible && followingWindow.Visible)
 					{
 						changedWindowInfo.Size.Height = changedWindowInfo.SavedSize.Height;
 						changedWindow.Height = changedWindowInfo.Size.Height;
 
 						followingWindowInfo.Size.Height = followingWindowInfo.SavedSize.Height;
-						followinWindow.Height = followingWindowInfo.Size.Height;
+						followingWindow.Height = followingWindowInfo.Size.Height;
 					}
 					else
 					{
@@ -416,14 +416,14 @@ namespace PA_Remote
 					var correctedNewWidth = Convert.ToInt32(Math.Floor(newWidth));
 
 					operationWindow.Width = correctedNewWidth;
-					operationWindowInf.Size.Width = correctedNewWidth;
-					operationWindowInf.RelativeSize.Width = newWidth / maxWidth;
+					operationWindowInfo.Size.Width = correctedNewWidth;
+					operationWindowInfo.RelativeSize.Width = newWidth / maxWidth;
 
 					// The graph width is recomputed from the clamped operation width, so the three
 					// columns still add up to the client width. It is floored at zero when the
 					// side panels alone are wider than the client.
 					newWidth = maxWidth -
-					           operationWindowInf.Size.Width -
+					           operationWindowInfo.Size.Width -
 					           logWindow.Width;
 
 					if (newWidth < 0)
@@ -534,7 +534,7 @@ namespace PA_Remote
 			// share its row or column.
 			if (sender is Main_Window)
 			{
-				operationWindowInf.Update(clientSize);
+				operationWindowInfo.Update(clientSize);
 				graphCurrentWindowInfo.Update(clientSize);
 				graphVoltageWindowInfo.Update(clientSize);
 				logWindowInfo.Update(clientSize);
@@ -554,7 +554,7 @@ namespace PA_Remote
 					positionWindowInfo.Size.Width = logWindowInfo.Size.Width;
 					positionWindowInfo.RelativeSize.Width = logWindowInfo.RelativeSize.Width;
 
-					newWidth = maxWidth - operationWindowInf.Size.Width - log.Width;
+					newWidth = maxWidth - operationWindowInfo.Size.Width - log.Width;
 					var changedRelativeWidth = newWidth / maxWidth;
 
 					graphCurrentWindowInfo.Size.Width = Convert.ToInt32(Math.Floor(newWidth));
@@ -583,10 +583,10 @@ namespace PA_Remote
 					logWindowInfo.Size.Height = Convert.ToInt32(Math.Floor(newHeight));
 					logWindowInfo.RelativeSize.Height = newHeight / maxHeight;
 
-					var changedHight = maxHeight - newHeight;
+					var changedHeight = maxHeight - newHeight;
 
-					positionWindowInfo.Size.Height = Convert.ToInt32(changedHight);
-					positionWindowInfo.RelativeSize.Height = changedHight / maxHeight;
+					positionWindowInfo.Size.Height = Convert.ToInt32(changedHeight);
+					positionWindowInfo.RelativeSize.Height = changedHeight / maxHeight;
 				}
 			}
 
@@ -621,7 +621,7 @@ namespace PA_Remote
 						logWindowInfo.Size.Width = Convert.ToInt32(Math.Floor(newWidth));
 						logWindowInfo.RelativeSize.Width = changedRelativeWidth;
 
-						newWidth = maxWidth - operationWindowInf.Size.Width - newWidth;
+						newWidth = maxWidth - operationWindowInfo.Size.Width - newWidth;
 						changedRelativeWidth = newWidth / maxWidth;
 
 						graphCurrentWindowInfo.Size.Width = Convert.ToInt32(Math.Floor(newWidth));
@@ -645,13 +645,13 @@ namespace PA_Remote
 			}
 			else if (sender is Operation_Window)
 			{
-				if (operationWindow.Width != operationWindowInf.Size.Width)
+				if (operationWindow.Width != operationWindowInfo.Size.Width)
 				{
 					float newWidth = operationWindow.Width;
 					var changedRelativeWidth = newWidth / maxWidth;
 
-					operationWindowInf.Size.Width = Convert.ToInt32(Math.Floor(newWidth));
-					operationWindowInf.RelativeSize.Width = changedRelativeWidth;
+					operationWindowInfo.Size.Width = Convert.ToInt32(Math.Floor(newWidth));
+					operationWindowInfo.RelativeSize.Width = changedRelativeWidth;
 
 					newWidth = maxWidth - newWidth - logWindow.Width;
 					changedRelativeWidth = newWidth / maxWidth;
@@ -666,24 +666,24 @@ namespace PA_Remote
 			else if (sender is Armature_Current_Window)
 			{
 				// Adjust widths of graphs
-				CalculatgeGraphWindowSizes(sender as BaseForm,
-				                           armatureVoltageWindow,
-				                           graphCurrentWindowInfo,
-				                           graphVoltageWindowInfo,
-				                           maxWidth,
-				                           maxHeight,
-				                           isVisibilityChanged);
+				CalculateGraphWindowSizes(sender as BaseForm,
+				                          armatureVoltageWindow,
+				                          graphCurrentWindowInfo,
+				                          graphVoltageWindowInfo,
+				                          maxWidth,
+				                          maxHeight,
+				                          isVisibilityChanged);
 			}
 			else if (sender is Armature_Voltage_Window)
 			{
 				// Adjust widths of graphs
-				CalculatgeGraphWindowSizes(sender as BaseForm,
-				                           armatureCurrentWindow,
-				                           graphVoltageWindowInfo,
-				                           graphCurrentWindowInfo,
-				                           maxWidth,
-				                           maxHeight,
-				                           isVisibilityChanged);
+				CalculateGraphWindowSizes(sender as BaseForm,
+				                          armatureCurrentWindow,
+				                          graphVoltageWindowInfo,
+				                          graphCurrentWindowInfo,
+				                          maxWidth,
+				                          maxHeight,
+				                          isVisibilityChanged);
 			}
 
 			UpdateWindowSizes(clientSize);
@@ -832,7 +832,7 @@ namespace PA_Remote
 			}
 		}
 
-		private void CGBO1ilPumpCommand_Click(object sender, EventArgs e)
+		private void CGBOilPumpCommand_Click(object sender, EventArgs e)
 		{
 			if (ftdiDevice.IsConnected)
 			{
@@ -1291,7 +1291,7 @@ namespace PA_Remote
 			cgbOilPumpToolStripMenuItem.Name = "cgbOilPumpToolStripMenuItem";
 			cgbOilPumpToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
 			cgbOilPumpToolStripMenuItem.Text = "CGB Oil Pump";
-			cgbOilPumpToolStripMenuItem.Click += new System.EventHandler(this.CGBO1ilPumpCommand_Click);
+			cgbOilPumpToolStripMenuItem.Click += new System.EventHandler(this.CGBOilPumpCommand_Click);
 			//
 			// setArmatureLimitsToolStripMenuItem
 			//
