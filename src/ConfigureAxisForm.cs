@@ -10,11 +10,11 @@ namespace PA_Remote
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.TableLayoutPanel TableLayout;
         private System.Windows.Forms.Label YAxisValueLabel;
-        private System.Windows.Forms.NumericUpDown _numVoltageYAxis;
-        private System.Windows.Forms.Label YAxisMaxiumLabel;
+        private System.Windows.Forms.NumericUpDown _numYAxis;
+        private System.Windows.Forms.Label YAxisMaximumLabel;
         private System.Windows.Forms.Label XAxisValueLabel;
-        private System.Windows.Forms.NumericUpDown _numVoltageXAxis;
-        private System.Windows.Forms.Label XAsisMaximusLabel;
+        private System.Windows.Forms.NumericUpDown _numXAxis;
+        private System.Windows.Forms.Label XAxisMaximumLabel;
         private System.Windows.Forms.Panel panel1;
         private System.Windows.Forms.Button Button_Ok;
         private System.Windows.Forms.Button Button_Cancel;
@@ -48,7 +48,7 @@ namespace PA_Remote
             InitializeComponent();
         }
 
-        private void ConfigureVoltageAxisForm_Load(object sender, EventArgs e)
+        private void ConfigureAxisForm_Load(object sender, EventArgs e)
         {
             // A zero X, or a Y under 0.001, counts as unset and starts at the maximum, e.g. Y =
             // 0.0005 with YMax = 10 shows 10.
@@ -64,19 +64,19 @@ namespace PA_Remote
 
             // Maximum is set before Value because NumericUpDown throws when Value lies outside
             // Minimum..Maximum, so X must lie in 0..XMax and Y in 0..YMax.
-            _numVoltageXAxis.Minimum = 0;
-            _numVoltageXAxis.Maximum = XMax;
-            _numVoltageXAxis.Value = X;
+            _numXAxis.Minimum = 0;
+            _numXAxis.Maximum = XMax;
+            _numXAxis.Value = X;
 
-            _numVoltageYAxis.Minimum = 0;
+            _numYAxis.Minimum = 0;
             // A NaN or infinite YMax makes the decimal cast throw.
-            _numVoltageYAxis.Maximum = (decimal)YMax;
-            _numVoltageYAxis.Value = (decimal)Y;
+            _numYAxis.Maximum = (decimal)YMax;
+            _numYAxis.Value = (decimal)Y;
 
             YAxisValueLabel.Text = YValueLabel;
 
-            XAsisMaximusLabel.Text = XLabel;
-            YAxisMaxiumLabel.Text = YLabel;
+            XAxisMaximumLabel.Text = XLabel;
+            YAxisMaximumLabel.Text = YLabel;
         }
 
         //
@@ -85,8 +85,8 @@ namespace PA_Remote
         private void Button_Ok_Click(object sender, EventArgs e)
         {
             // On Cancel X and Y keep the values from load, including any default to the maximum.
-            X = (long)_numVoltageXAxis.Value;
-            Y = (double)_numVoltageYAxis.Value;
+            X = (long)_numXAxis.Value;
+            Y = (double)_numYAxis.Value;
 
             DialogResult = DialogResult.OK;
             this.Close();
@@ -114,17 +114,17 @@ namespace PA_Remote
         {
             this.TableLayout = new System.Windows.Forms.TableLayoutPanel();
             this.YAxisValueLabel = new System.Windows.Forms.Label();
-            this._numVoltageYAxis = new System.Windows.Forms.NumericUpDown();
+            this._numYAxis = new System.Windows.Forms.NumericUpDown();
             this.XAxisValueLabel = new System.Windows.Forms.Label();
-            this._numVoltageXAxis = new System.Windows.Forms.NumericUpDown();
-            this.YAxisMaxiumLabel = new System.Windows.Forms.Label();
-            this.XAsisMaximusLabel = new System.Windows.Forms.Label();
+            this._numXAxis = new System.Windows.Forms.NumericUpDown();
+            this.YAxisMaximumLabel = new System.Windows.Forms.Label();
+            this.XAxisMaximumLabel = new System.Windows.Forms.Label();
             this.panel1 = new System.Windows.Forms.Panel();
             this.Button_Ok = new System.Windows.Forms.Button();
             this.Button_Cancel = new System.Windows.Forms.Button();
             this.TableLayout.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this._numVoltageYAxis)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this._numVoltageXAxis)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this._numYAxis)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this._numXAxis)).BeginInit();
             this.panel1.SuspendLayout();
             this.SuspendLayout();
             //
@@ -135,11 +135,11 @@ namespace PA_Remote
             this.TableLayout.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 45F));
             this.TableLayout.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 15F));
             this.TableLayout.Controls.Add(this.YAxisValueLabel, 2, 1);
-            this.TableLayout.Controls.Add(this._numVoltageYAxis, 1, 1);
+            this.TableLayout.Controls.Add(this._numYAxis, 1, 1);
             this.TableLayout.Controls.Add(this.XAxisValueLabel, 2, 0);
-            this.TableLayout.Controls.Add(this._numVoltageXAxis, 1, 0);
-            this.TableLayout.Controls.Add(this.YAxisMaxiumLabel, 0, 1);
-            this.TableLayout.Controls.Add(this.XAsisMaximusLabel, 0, 0);
+            this.TableLayout.Controls.Add(this._numXAxis, 1, 0);
+            this.TableLayout.Controls.Add(this.YAxisMaximumLabel, 0, 1);
+            this.TableLayout.Controls.Add(this.XAxisMaximumLabel, 0, 0);
             this.TableLayout.Controls.Add(this.panel1, 0, 2);
             this.TableLayout.Dock = DockStyle.Fill;
             this.TableLayout.Location = new Point(8, 8);
@@ -166,14 +166,14 @@ namespace PA_Remote
             this.YAxisValueLabel.Text = "xRMS";
             this.YAxisValueLabel.TextAlign = ContentAlignment.MiddleLeft;
             //
-            // _numVoltageYAxis
+            // _numYAxis
             //
-            this._numVoltageYAxis.Anchor = AnchorStyles.Left | AnchorStyles.Right;
-            this._numVoltageYAxis.Location = new Point(285, 44);
-            this._numVoltageYAxis.Margin = new Padding(4, 5, 4, 5);
-            this._numVoltageYAxis.Name = "_numVoltageYAxis";
-            this._numVoltageYAxis.Size = new Size(305, 26);
-            this._numVoltageYAxis.TabIndex = 23;
+            this._numYAxis.Anchor = AnchorStyles.Left | AnchorStyles.Right;
+            this._numYAxis.Location = new Point(285, 44);
+            this._numYAxis.Margin = new Padding(4, 5, 4, 5);
+            this._numYAxis.Name = "_numYAxis";
+            this._numYAxis.Size = new Size(305, 26);
+            this._numYAxis.TabIndex = 23;
             //
             // XAxisValueLabel
             //
@@ -188,40 +188,40 @@ namespace PA_Remote
             this.XAxisValueLabel.Text = "Sec";
             this.XAxisValueLabel.TextAlign = ContentAlignment.MiddleLeft;
             //
-            // _numVoltageXAxis
+            // _numXAxis
             //
-            this._numVoltageXAxis.Anchor = AnchorStyles.Left | AnchorStyles.Right;
-            this._numVoltageXAxis.Location = new Point(285, 8);
-            this._numVoltageXAxis.Margin = new Padding(4, 5, 4, 5);
-            this._numVoltageXAxis.Name = "_numVoltageXAxis";
-            this._numVoltageXAxis.Size = new Size(305, 26);
-            this._numVoltageXAxis.TabIndex = 18;
+            this._numXAxis.Anchor = AnchorStyles.Left | AnchorStyles.Right;
+            this._numXAxis.Location = new Point(285, 8);
+            this._numXAxis.Margin = new Padding(4, 5, 4, 5);
+            this._numXAxis.Name = "_numXAxis";
+            this._numXAxis.Size = new Size(305, 26);
+            this._numXAxis.TabIndex = 18;
             //
-            // YAxisMaxiumLabel
+            // YAxisMaximumLabel
             //
-            this.YAxisMaxiumLabel.Anchor = AnchorStyles.Right;
-            this.YAxisMaxiumLabel.AutoSize = true;
-            this.YAxisMaxiumLabel.ImageAlign = ContentAlignment.MiddleRight;
-            this.YAxisMaxiumLabel.Location = new Point(97, 47);
-            this.YAxisMaxiumLabel.Margin = new Padding(4, 0, 4, 0);
-            this.YAxisMaxiumLabel.Name = "YAxisMaxiumLabel";
-            this.YAxisMaxiumLabel.Size = new Size(180, 20);
-            this.YAxisMaxiumLabel.TabIndex = 22;
-            this.YAxisMaxiumLabel.Text = "Y Axis Maximum Value";
-            this.YAxisMaxiumLabel.TextAlign = ContentAlignment.MiddleRight;
+            this.YAxisMaximumLabel.Anchor = AnchorStyles.Right;
+            this.YAxisMaximumLabel.AutoSize = true;
+            this.YAxisMaximumLabel.ImageAlign = ContentAlignment.MiddleRight;
+            this.YAxisMaximumLabel.Location = new Point(97, 47);
+            this.YAxisMaximumLabel.Margin = new Padding(4, 0, 4, 0);
+            this.YAxisMaximumLabel.Name = "YAxisMaximumLabel";
+            this.YAxisMaximumLabel.Size = new Size(180, 20);
+            this.YAxisMaximumLabel.TabIndex = 22;
+            this.YAxisMaximumLabel.Text = "Y Axis Maximum Value";
+            this.YAxisMaximumLabel.TextAlign = ContentAlignment.MiddleRight;
             //
-            // XAsisMaximusLabel
+            // XAxisMaximumLabel
             //
-            this.XAsisMaximusLabel.Anchor = AnchorStyles.Right;
-            this.XAsisMaximusLabel.AutoSize = true;
-            this.XAsisMaximusLabel.ImageAlign = ContentAlignment.MiddleRight;
-            this.XAsisMaximusLabel.Location = new Point(96, 11);
-            this.XAsisMaximusLabel.Margin = new Padding(4, 0, 4, 0);
-            this.XAsisMaximusLabel.Name = "XAsisMaximusLabel";
-            this.XAsisMaximusLabel.Size = new Size(181, 20);
-            this.XAsisMaximusLabel.TabIndex = 12;
-            this.XAsisMaximusLabel.Text = "X Axis Maximum Value";
-            this.XAsisMaximusLabel.TextAlign = ContentAlignment.MiddleRight;
+            this.XAxisMaximumLabel.Anchor = AnchorStyles.Right;
+            this.XAxisMaximumLabel.AutoSize = true;
+            this.XAxisMaximumLabel.ImageAlign = ContentAlignment.MiddleRight;
+            this.XAxisMaximumLabel.Location = new Point(96, 11);
+            this.XAxisMaximumLabel.Margin = new Padding(4, 0, 4, 0);
+            this.XAxisMaximumLabel.Name = "XAxisMaximumLabel";
+            this.XAxisMaximumLabel.Size = new Size(181, 20);
+            this.XAxisMaximumLabel.TabIndex = 12;
+            this.XAxisMaximumLabel.Text = "X Axis Maximum Value";
+            this.XAxisMaximumLabel.TextAlign = ContentAlignment.MiddleRight;
             //
             // panel1
             //
@@ -273,11 +273,11 @@ namespace PA_Remote
             this.Padding = new Padding(8);
             this.StartPosition = FormStartPosition.CenterParent;
             this.Text = "Configure Voltage Axis";
-            this.Load += new System.EventHandler(this.ConfigureVoltageAxisForm_Load);
+            this.Load += new System.EventHandler(this.ConfigureAxisForm_Load);
             this.TableLayout.ResumeLayout(false);
             this.TableLayout.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this._numVoltageYAxis)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this._numVoltageXAxis)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this._numYAxis)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this._numXAxis)).EndInit();
             this.panel1.ResumeLayout(false);
             this.ResumeLayout(false);
         }

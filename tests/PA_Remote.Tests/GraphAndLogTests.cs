@@ -80,8 +80,8 @@ namespace PA_Remote.Tests
                 using (new Dialogs(form =>
                 {
                     Assert.Equal("Configure Current Axis", form.Text);
-                    form.Get<NumericUpDown>("_numVoltageXAxis").Value = 300;
-                    form.Get<NumericUpDown>("_numVoltageYAxis").Value = 45;
+                    form.Get<NumericUpDown>("_numXAxis").Value = 300;
+                    form.Get<NumericUpDown>("_numYAxis").Value = 45;
                     form.Press("Button_Ok");
                 }))
                 {
