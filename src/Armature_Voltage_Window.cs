@@ -12,8 +12,8 @@ namespace PA_Remote
         private int lastIndex;
         private int valueIndex;
 
-        private readonly int xsclmind = 60;
-        private readonly double yscalmind = 10;
+        private readonly int xScaleStep = 60;
+        private readonly double yScaleStep = 10;
         /// <summary>
         /// One slot per second of connected time; the buffer is allocated up front and the index is
         /// never range-checked here.
@@ -89,7 +89,7 @@ namespace PA_Remote
 
         private void ConfToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            ConfigureAxisForm cafrm = new ConfigureAxisForm
+            ConfigureAxisForm configureAxisForm = new ConfigureAxisForm
             {
                 Title = "Configure Voltage Axis",
                 X = xScaleMax,
@@ -101,14 +101,14 @@ namespace PA_Remote
                 YValueLabel = "VRMS"
             };
 
-            if (cafrm.ShowDialog() == DialogResult.OK)
+            if (configureAxisForm.ShowDialog() == DialogResult.OK)
             {
                 // The chosen maxima hold only until Plot grows them or the next run resets them.
-                xScaleMax = cafrm.X;
-                yScaleMax = cafrm.Y;
+                xScaleMax = configureAxisForm.X;
+                yScaleMax = configureAxisForm.Y;
             }
 
-            cafrm.Dispose();
+            configureAxisForm.Dispose();
         }
 
         private void Armature_Voltage_Window_Load(object sender, EventArgs e)
@@ -123,7 +123,7 @@ namespace PA_Remote
             // 120.
             if (valueIndex > xScaleMax)
             {
-                xScaleMax += xsclmind;
+                xScaleMax += xScaleStep;
             }
 
             if (chart.AxisX.Maximum != xScaleMax)
@@ -138,8 +138,8 @@ namespace PA_Remote
             {
                 // Rounds the peak up to the next multiple of 10 and adds 20 of headroom, e.g. a
                 // peak of 23.4 gives 30 + 20 = 50.
-                yScaleMax = Math.Ceiling(maxY / yscalmind)
-                    * yscalmind + (yscalmind * 2);
+                yScaleMax = Math.Ceiling(maxY / yScaleStep)
+                    * yScaleStep + (yScaleStep * 2);
             }
 
             if (chart.AxisY.Maximum != yScaleMax)
@@ -169,8 +169,8 @@ namespace PA_Remote
                     // Reset Display if data points are none
                     this.series.Points.Clear();
 
-                    xScaleMax = xsclmind;
-                    yScaleMax = yscalmind * 2;
+                    xScaleMax = xScaleStep;
+                    yScaleMax = yScaleStep * 2;
                 }
 
                 if (yData < minY)
