@@ -48,7 +48,7 @@ namespace PA_Remote {
             Label_Shaker_Cooling_Led = new Label();
             Label_Three_Phase_Label = new Label();
             Label_Transformer_Temp_Label = new Label();
-            Label_Rectifirer_Temp_Label = new Label();
+            Label_Rectifier_Temp_Label = new Label();
             Label_Power_Module_Label = new Label();
             Label_Amplifier_Door_Label = new Label();
             Label_Armature_Output_Label = new Label();
@@ -63,7 +63,7 @@ namespace PA_Remote {
             Label_CGB_Oil_Pump_Label = new Label();
             Label_Three_Phase_Led = new Label();
             Label_Transformer_Temp_Led = new Label();
-            Label_Rectifirer_Temp_Led = new Label();
+            Label_Rectifier_Temp_Led = new Label();
             Label_Power_Module_Led = new Label();
             Label_Amplifier_Door_Led = new Label();
             Label_Armature_Output_Led = new Label();
@@ -487,7 +487,7 @@ namespace PA_Remote {
             ProtectionsTable.Controls.Add(Label_Shaker_Cooling_Led, 3, 0);
             ProtectionsTable.Controls.Add(Label_Three_Phase_Label, 0, 0);
             ProtectionsTable.Controls.Add(Label_Transformer_Temp_Label, 0, 1);
-            ProtectionsTable.Controls.Add(Label_Rectifirer_Temp_Label, 0, 2);
+            ProtectionsTable.Controls.Add(Label_Rectifier_Temp_Label, 0, 2);
             ProtectionsTable.Controls.Add(Label_Power_Module_Label, 0, 3);
             ProtectionsTable.Controls.Add(Label_Amplifier_Door_Label, 0, 5);
             ProtectionsTable.Controls.Add(Label_Armature_Output_Label, 0, 6);
@@ -502,7 +502,7 @@ namespace PA_Remote {
             ProtectionsTable.Controls.Add(Label_CGB_Oil_Pump_Label, 2, 9);
             ProtectionsTable.Controls.Add(Label_Three_Phase_Led, 1, 0);
             ProtectionsTable.Controls.Add(Label_Transformer_Temp_Led, 1, 1);
-            ProtectionsTable.Controls.Add(Label_Rectifirer_Temp_Led, 1, 2);
+            ProtectionsTable.Controls.Add(Label_Rectifier_Temp_Led, 1, 2);
             ProtectionsTable.Controls.Add(Label_Power_Module_Led, 1, 3);
             ProtectionsTable.Controls.Add(Label_Amplifier_Door_Led, 1, 5);
             ProtectionsTable.Controls.Add(Label_Armature_Output_Led, 1, 6);
@@ -692,19 +692,19 @@ namespace PA_Remote {
             Label_Transformer_Temp_Label.Text = "Transformer Temp.";
             Label_Transformer_Temp_Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // Label_Rectifirer_Temp_Label
+            // Label_Rectifier_Temp_Label
             // 
-            Label_Rectifirer_Temp_Label.AutoSize = true;
-            Label_Rectifirer_Temp_Label.Dock = DockStyle.Fill;
-            Label_Rectifirer_Temp_Label.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            Label_Rectifirer_Temp_Label.Location = new System.Drawing.Point(1, 53);
-            Label_Rectifirer_Temp_Label.Margin = new Padding(1);
-            Label_Rectifirer_Temp_Label.Name = "Label_Rectifirer_Temp_Label";
-            Label_Rectifirer_Temp_Label.Padding = new Padding(1);
-            Label_Rectifirer_Temp_Label.Size = new System.Drawing.Size(101, 24);
-            Label_Rectifirer_Temp_Label.TabIndex = 3;
-            Label_Rectifirer_Temp_Label.Text = "Rectifier Temp.";
-            Label_Rectifirer_Temp_Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            Label_Rectifier_Temp_Label.AutoSize = true;
+            Label_Rectifier_Temp_Label.Dock = DockStyle.Fill;
+            Label_Rectifier_Temp_Label.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            Label_Rectifier_Temp_Label.Location = new System.Drawing.Point(1, 53);
+            Label_Rectifier_Temp_Label.Margin = new Padding(1);
+            Label_Rectifier_Temp_Label.Name = "Label_Rectifier_Temp_Label";
+            Label_Rectifier_Temp_Label.Padding = new Padding(1);
+            Label_Rectifier_Temp_Label.Size = new System.Drawing.Size(101, 24);
+            Label_Rectifier_Temp_Label.TabIndex = 3;
+            Label_Rectifier_Temp_Label.Text = "Rectifier Temp.";
+            Label_Rectifier_Temp_Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // Label_Power_Module_Label
             // 
@@ -892,18 +892,18 @@ namespace PA_Remote {
             Label_Transformer_Temp_Led.Text = "--";
             Label_Transformer_Temp_Led.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // Label_Rectifirer_Temp_Led
+            // Label_Rectifier_Temp_Led
             // 
-            Label_Rectifirer_Temp_Led.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
-            Label_Rectifirer_Temp_Led.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            Label_Rectifirer_Temp_Led.Location = new System.Drawing.Point(104, 53);
-            Label_Rectifirer_Temp_Led.Margin = new Padding(1);
-            Label_Rectifirer_Temp_Led.Name = "Label_Rectifirer_Temp_Led";
-            Label_Rectifirer_Temp_Led.Padding = new Padding(1);
-            Label_Rectifirer_Temp_Led.Size = new System.Drawing.Size(51, 24);
-            Label_Rectifirer_Temp_Led.TabIndex = 19;
-            Label_Rectifirer_Temp_Led.Text = "--";
-            Label_Rectifirer_Temp_Led.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            Label_Rectifier_Temp_Led.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+            Label_Rectifier_Temp_Led.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            Label_Rectifier_Temp_Led.Location = new System.Drawing.Point(104, 53);
+            Label_Rectifier_Temp_Led.Margin = new Padding(1);
+            Label_Rectifier_Temp_Led.Name = "Label_Rectifier_Temp_Led";
+            Label_Rectifier_Temp_Led.Padding = new Padding(1);
+            Label_Rectifier_Temp_Led.Size = new System.Drawing.Size(51, 24);
+            Label_Rectifier_Temp_Led.TabIndex = 19;
+            Label_Rectifier_Temp_Led.Text = "--";
+            Label_Rectifier_Temp_Led.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // Label_Power_Module_Led
             // 
@@ -1373,7 +1373,7 @@ namespace PA_Remote {
         private Label Label_Shaker_Cooling_Led;
         private Label Label_Three_Phase_Label;
         private Label Label_Transformer_Temp_Label;
-        private Label Label_Rectifirer_Temp_Label;
+        private Label Label_Rectifier_Temp_Label;
         private Label Label_Power_Module_Label;
         private Label Label_Amplifier_Door_Label;
         private Label Label_Armature_Output_Label;
@@ -1388,7 +1388,7 @@ namespace PA_Remote {
         private Label Label_CGB_Oil_Pump_Label;
         private Label Label_Three_Phase_Led;
         private Label Label_Transformer_Temp_Led;
-        private Label Label_Rectifirer_Temp_Led;
+        private Label Label_Rectifier_Temp_Led;
         private Label Label_Power_Module_Led;
         private Label Label_Amplifier_Door_Led;
         private Label Label_Armature_Output_Led;

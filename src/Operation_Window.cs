@@ -99,7 +99,7 @@ namespace PA_Remote {
             // The designer timer calls this every 500 ms. A false result from Update is treated as
             // a lost link and tears the panel down through OnDisconnect.
             if (ftdiDevice.Update(0, false)) {
-                // Update the Manual Control buttons and Gian Value
+                // Update the Manual Control buttons and Gain Value
                 switch (ftdiDevice.CurrentSystemStatus) {
                     case SystemStatus.Error:
                         Button_Start.Enabled = true;
@@ -289,16 +289,16 @@ namespace PA_Remote {
                 UpdateStatusAsLed(Label_CGB_Oil_Pump_Led, ftdiDevice.CGBOilPumpInterlock, Error.CGBOilPump);
 
                 // Hybrid Temperature and Shaker Over Temperature
-                string tempLabel = (byte)ftdiDevice.ShakerCooling == 0 ? "Armature Temp." : "Inlet Temp.";
+                string tempLabel = ftdiDevice.ShakerCooling == ShakerCooling.Air ? "Armature Temp." : "Inlet Temp.";
                 Label_Armature_Inlet_Over_Temp.Text = tempLabel;
-                tempLabel = (byte)ftdiDevice.ShakerCooling == 0 ? "Field Temp." : "Outlet Temp.";
+                tempLabel = ftdiDevice.ShakerCooling == ShakerCooling.Air ? "Field Temp." : "Outlet Temp.";
                 Label_Field_Outlet_Over_Temp.Text = tempLabel;
 
                 UpdateStatusAsTemperature(Label_Armature_Temp_Led, ftdiDevice.ArmatureTemperatureInterlock, ftdiDevice.Armature_InletTemperature, Error.ArmatureOverTemperature);
                 UpdateStatusAsTemperature(Label_Field_Temp_Led, ftdiDevice.FieldTemperatureInterlock, ftdiDevice.Field_OutletTemperature, Error.FieldOverTemperature);
 
                 UpdateStatusAsTemperature(Label_Transformer_Temp_Led, ftdiDevice.TransformerTemperatureInterlock, ftdiDevice.TransformerTemperature, Error.TransformerOverTemperature);
-                UpdateStatusAsTemperature(Label_Rectifirer_Temp_Led, ftdiDevice.RectifierTemperatureInterlock, ftdiDevice.RectifierTemperature, Error.RectifierOverTemperature);
+                UpdateStatusAsTemperature(Label_Rectifier_Temp_Led, ftdiDevice.RectifierTemperatureInterlock, ftdiDevice.RectifierTemperature, Error.RectifierOverTemperature);
 
                 // Update the Parameter Panel
                 UpdateCurrentsAndVoltagesStatus();
@@ -346,7 +346,7 @@ namespace PA_Remote {
             Label_Field_Current_Value.Text = "0.0";
             DisableLed(Label_Three_Phase_Led);
             DisableLed(Label_Transformer_Temp_Led);
-            DisableLed(Label_Rectifirer_Temp_Led);
+            DisableLed(Label_Rectifier_Temp_Led);
             DisableLed(Label_Power_Module_Led);
             DisableLed(Label_Input_Drive_Led);
             DisableLed(Label_Amplifier_Door_Led);
@@ -466,8 +466,7 @@ namespace PA_Remote {
         }
 
         private void UpdateShakerAxisSensorStatus() {
-            // A raw axis value of 0 is shown as vertical, and every other value as horizontal.
-            UpdateStatusBarShakerAxis("Shaker Axis : " + ((byte)ftdiDevice.ShakerAxisStatus == 0 ? "Vertical" : "Horizontal"));
+            UpdateStatusBarShakerAxis("Shaker Axis : " + (ftdiDevice.ShakerAxisStatus == ShakerAxis.Vertical ? "Vertical" : "Horizontal"));
         }
         private void UpdateTemperatureLabels() {
             string tempLabel = "Armature Temp.";
