@@ -83,7 +83,7 @@ namespace PA_Remote
         public bool External_1_Interlock { get; protected set; }
         public bool External_2_Interlock { get; protected set; }
         public bool ShakerCoolingInterlock { get; protected set; }
-        public bool AirPresureInterlock { get; protected set; }
+        public bool AirPressureInterlock { get; protected set; }
         public bool ArmatureOverTravelInterlock { get; protected set; }
         public bool ShakerOverTravelInterlock { get; protected set; }
         public bool TrunnionInterlock { get; protected set; }
@@ -134,7 +134,7 @@ namespace PA_Remote
                     ClearValues();
                 }
                 selectedDevice = value;
-                settingsRepository.Save(selectedDeviceKey, (value).AsJsonElement());
+                settingsRepository.Save(selectedDeviceKey, value.AsJsonElement());
             }
         }
         public bool IsConnected { get; private set; }
@@ -354,9 +354,8 @@ namespace PA_Remote
 
                 if (selectedDevice.FtdiDeviceInfo is null)
                 {
-                    var poco = SelectedDevice;
-                    poco.FtdiDeviceInfo = availableDevices.FirstOrDefault();
-                    SelectedDevice = poco;
+                    selectedDevice.FtdiDeviceInfo = availableDevices.FirstOrDefault();
+                    SelectedDevice = selectedDevice;
                 }
                 else
                 {
@@ -433,7 +432,7 @@ namespace PA_Remote
                     External_1_Interlock = Convert.ToBoolean(result[12]);
                     External_2_Interlock = Convert.ToBoolean(result[13]);
                     ShakerCoolingInterlock = Convert.ToBoolean(result[14]);
-                    AirPresureInterlock = Convert.ToBoolean(result[15]);
+                    AirPressureInterlock = Convert.ToBoolean(result[15]);
                     ArmatureOverTravelInterlock = Convert.ToBoolean(result[16]);
                     TrunnionInterlock = Convert.ToBoolean(result[17]);
                     CGBOilPumpInterlock = Convert.ToBoolean(result[18]);
@@ -992,8 +991,8 @@ namespace PA_Remote
         /// </summary>
         private static byte[] ToUInt16AsByteArray(double value)
         {
-            var tmp = Convert.ToUInt16(value * 10);
-            return new[] { (byte)((tmp >> 8) & 0xff), (byte)(tmp & 0xff) };
+            var tenths = Convert.ToUInt16(value * 10);
+            return new[] { (byte)((tenths >> 8) & 0xff), (byte)(tenths & 0xff) };
         }
 
         private static ushort ConvertToUInt16(byte first, byte second)

@@ -283,7 +283,7 @@ namespace PA_Remote {
                     ((ftdiDevice.HST == HSTType.Dual) && (ftdiDevice.HST_1_OverTravelInterlock && ftdiDevice.HST_2_OverTravelInterlock))))
                     , Error.OverTravel | Error.HST_1_OverTravel | Error.HST_2_OverTravel);
                 UpdateStatusAsLed(Label_Trunnion_Locking_Led, ftdiDevice.TrunnionInterlock, Error.Trunnion);
-                UpdateStatusAsLed(Label_Air_Pressure_Led, ftdiDevice.AirPresureInterlock, Error.AirPressure);
+                UpdateStatusAsLed(Label_Air_Pressure_Led, ftdiDevice.AirPressureInterlock, Error.AirPressure);
                 // HST oil pump protection is reported only on the horizontal axis.
                 UpdateStatusAsLed(Label_HST_Oil_Pump_Led, ((ftdiDevice.ShakerAxisStatus == ShakerAxis.Horizontal) && (ftdiDevice.HST_1_OilPumpInterlock || ftdiDevice.HST_2_OilPumpInterlock)), Error.HST_1_OilPump | Error.HST_2_OilPump);
                 UpdateStatusAsLed(Label_CGB_Oil_Pump_Led, ftdiDevice.CGBOilPumpInterlock, Error.CGBOilPump);

@@ -40,7 +40,7 @@ namespace FTD2XX_NET
         public bool External_1_Interlock { get; set; }
         public bool External_2_Interlock { get; set; }
         public bool ShakerCoolingInterlock { get; set; }
-        public bool AirPresureInterlock { get; set; }
+        public bool AirPressureInterlock { get; set; }
         public bool ArmatureOverTravelInterlock { get; set; }
         public bool TrunnionInterlock { get; set; }
         public bool CGBOilPumpInterlock { get; set; }
@@ -196,7 +196,7 @@ namespace FTD2XX_NET
                          Flags(CGB),
                          Bytes(HST),
                          Flags(ThreePhaseInterlock, RackAccessDoorInterlock, External_1_Interlock, External_2_Interlock,
-                               ShakerCoolingInterlock, AirPresureInterlock, ArmatureOverTravelInterlock, TrunnionInterlock,
+                               ShakerCoolingInterlock, AirPressureInterlock, ArmatureOverTravelInterlock, TrunnionInterlock,
                                CGBOilPumpInterlock, HST_1_OilPumpInterlock, HST_1_OverTravelInterlock, HST_2_OilPumpInterlock,
                                HST_2_OverTravelInterlock, PowerModuleInterlock, InputDriveInterlock, ArmatureOutputInterlock,
                                FieldOutputInterlock, ArmatureTemperatureInterlock, FieldTemperatureInterlock,
