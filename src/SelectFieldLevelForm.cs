@@ -21,10 +21,10 @@ namespace PA_Remote
 		/// A new form is created to allow modifications or to review
 		/// an existing scan with current selected field settings
 		/// </summary>
-		public SelectFieldLevelForm(FieldRegulationType fieldType, double selectFiledLevel) : this()
+		public SelectFieldLevelForm(FieldRegulationType fieldType, double selectedFieldLevel) : this()
 		{
 			FieldType = fieldType;
-			FieldLevel = selectFiledLevel;
+			FieldLevel = selectedFieldLevel;
 
 			switch(fieldType)
 			{
@@ -34,7 +34,7 @@ namespace PA_Remote
 				case FieldRegulationType.Switch:
 					// Recording index radio buttons from design time is too error prone instead
 					// of just setting the level even if it is backwards logical
-					if (selectFiledLevel <= 50)
+					if (selectedFieldLevel <= 50)
 					{
 						FieldLevel = 50;
 						Switch50PercentRadioButton.Checked = true;
@@ -60,11 +60,11 @@ namespace PA_Remote
 			// Min and Max are set first because a Value outside 0–100 throws
 			// ArgumentOutOfRangeException. Convert.ToInt32 rounds half to even, so 42.5 gives 42
 			// and 43.5 gives 44.
-			ActiveFieldLevelTrackBar.Value = ToTrackBar(selectFiledLevel);
+			ActiveFieldLevelTrackBar.Value = ToTrackBar(selectedFieldLevel);
 			// The handler is attached after Value is set, so the starting level leaves FieldLevel
 			// as the field type set it, and the label is set directly here.
 			ActiveFieldLevelTrackBar.ValueChanged += ActiveFieldLevelTrackBar_ValueChanged;
-			SelectedActiveFieldValueLabel.Text = $"{selectFiledLevel}%";
+			SelectedActiveFieldValueLabel.Text = $"{selectedFieldLevel}%";
 		}
 
 		private void ActiveFieldLevelTrackBar_ValueChanged(object sender, EventArgs e)
@@ -129,14 +129,14 @@ namespace PA_Remote
 		}
 
 		/// <summary>
-		/// Alows for the selection of switch for DC field level or not
+		/// Allows for the selection of switch for DC field level or not
 		/// </summary>
 		private void FieldTypeSwitchRadioButton_CheckedChanged(object sender, EventArgs e)
 		{
-			RadioButton sourceRadionButton = sender as RadioButton;
+			RadioButton sourceRadioButton = sender as RadioButton;
 
 			FieldType = FieldRegulationType.Switch;
-			FieldSwitchPanel.Visible = sourceRadionButton.Checked;
+			FieldSwitchPanel.Visible = sourceRadioButton.Checked;
 			FieldActivePanel.Visible = false;
 
 			// set based on 50% and 100% selection
@@ -145,13 +145,13 @@ namespace PA_Remote
 
 		private void FieldTypeActiveRadioButton_CheckedChanged(object sender, EventArgs e)
 		{
-			RadioButton sourceRadionButton = sender as RadioButton;
+			RadioButton sourceRadioButton = sender as RadioButton;
 
 			FieldType = FieldRegulationType.Active;
-			FieldActivePanel.Visible = sourceRadionButton.Checked;
+			FieldActivePanel.Visible = sourceRadioButton.Checked;
 
 			// set on when selected
-			if (sourceRadionButton.Checked)
+			if (sourceRadioButton.Checked)
 			{
 				// The level is taken from the slider only on selection. A cleared check leaves
 				// FieldLevel unchanged.
